@@ -1,0 +1,11 @@
+namespace Brilafen.Rem.Portal.App.Entity.Admin
+{
+    /// <summary>
+    /// Entry count for one cache type.
+    /// </summary>
+    public class Cache
+    {
+        public string Type { get; set; }
+        public int Count { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Brilafen.Rem.Portal.App.Entity.Api
+{
+    [DataContract]
+    public class EvidencesByIntegratorApiRequest : ApiRequest
+    {
+        [DataMember]
+        public string IntegratorMailId { get; set; }
+    }
+}

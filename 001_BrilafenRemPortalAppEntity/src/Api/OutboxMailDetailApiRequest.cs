@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Brilafen.Rem.Portal.App.Entity.Api
+{
+    [DataContract]
+    public class OutboxMailDetailApiRequest : ApiRequest
+    {
+        [DataMember]
+        public string MessageName { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Brilafen.Rem.Portal.App.Entity.Api.RegistrationApi
+{
+    [DataContract]
+    public class RetailRegistrationRejectApiResponse : RegistrationApiResponse
+    {
+    }
+}

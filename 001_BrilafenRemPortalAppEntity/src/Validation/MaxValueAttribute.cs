@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Brilafen.Rem.Portal.App.Entity.Validation
+{
+    /// <summary>
+    /// Upper bound check for an int value; null passes.
+    /// </summary>
+    public class MaxValueAttribute : ValidationAttribute
+    {
+        private readonly int _maxValue;
+        public MaxValueAttribute(int maxValue)
+        {
+            _maxValue = maxValue;
+        }
+
+        public override bool IsValid(object value)
+        {
+            var status = (int?)value;
+            // Values that are not int throw on the cast instead of failing validation.
+            return status == null || (int)value <= _maxValue;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Brilafen.Rem.Portal.App.Entity.EY.Tables;
+using Brilafen.Esb.TravelServices.Messages;
+using Brilafen.Esb.TravelServices.Messages.Dtos.DraftRems;
+using Brilafen.Esb.TravelServices.Messages.Dtos.KepUsers;
+
+namespace Brilafen.Rem.Portal.App.UIModel.EYazisma
+{
+    public class DeleteIlgiliVM : EypUIModel
+    {
+        public int IlgiliId { get; set; }
+    }
+}

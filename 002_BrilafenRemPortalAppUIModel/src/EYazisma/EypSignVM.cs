@@ -1,0 +1,19 @@
+using Brilafen.Rem.Portal.App.Entity.EY.Tables;
+using Brilafen.Esb.TravelServices.Messages;
+using Brilafen.Esb.TravelServices.Messages.Dtos.DraftRems;
+using Brilafen.Esb.TravelServices.Messages.Dtos.KepUsers;
+
+namespace Brilafen.Rem.Portal.App.UIModel.EYazisma
+{
+    /// <summary>
+    /// DraftRemId is nullable, so signing can take place without a draft.
+    /// </summary>
+    public class EypSignVM : EypUIModel
+    {
+        public string Signature { get; set; }
+        public string FileName { get; set; }
+        public int? DraftRemId { get; set; }
+
+        public ImzaVM Imza { get; set;}
+    }
+}
