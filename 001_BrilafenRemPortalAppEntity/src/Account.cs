@@ -1,7 +1,6 @@
 using Brilafen.Rem.Core.Services.Common.UIModel;
 using Brilafen.Rem.Portal.App.Entity.Attributes;
 using Brilafen.Rem.Portal.App.Entity.Const;
-using Brilafen.Rem.Portal.App.Entity.Correspondance;
 using Brilafen.Rem.Portal.App.Entity.TariffInfrastructure;
 using System;
 using System.ComponentModel.DataAnnotations;

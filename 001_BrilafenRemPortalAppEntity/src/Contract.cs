@@ -2,7 +2,6 @@ using Brilafen.Rem.Core.Services.Common.UIModel;
 using Brilafen.Rem.Portal.App.Entity.Const;
 
 using Brilafen.Rem.Portal.App.Entity.TariffInfrastructure;
-using Brilafen.Rem.Portal.App.Entity.Tariffing;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,4 @@
 using Brilafen.Rem.Portal.App.Entity.Const;
-using Brilafen.Rem.Portal.App.Entity.OzelKod;
 using System;
 using System.ComponentModel.DataAnnotations;
 

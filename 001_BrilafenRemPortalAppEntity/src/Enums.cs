@@ -89,7 +89,7 @@ namespace Brilafen.Rem.Portal.App.Entity
         Dalnolor = 2
     }
 
-    public enum TranType
+    public enum TranOperation
     {
         Insert = 0,
         Update = 1

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Brilafen.Rem.Core.Services.Common.UIModel;
-using Brilafen.Rem.Portal.App.Entity.Dto;
 using Brilafen.Rem.Portal.App.Entity.Validation;
 using Brilafen.Rem.Portal.App.Entity.WebMail;
 

@@ -18,13 +18,4 @@ namespace Brilafen.Rem.Portal.App.Entity.MethodAuthorization
         /// </summary>
         public int? ParameterIndex { get; set; }
     }
-
-    /// <summary>
-    /// Unauthorized is 0, so a default value denies access.
-    /// </summary>
-    public enum MethodAuthorizationResultTypes
-    {
-        Unauthorized = 0,
-        Authorized = 1
-    }
 }

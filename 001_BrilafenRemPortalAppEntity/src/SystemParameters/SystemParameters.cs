@@ -1,5 +1,4 @@
 using System;
-using Brilafen.Rem.Core.Services.Common;
 using Brilafen.Rem.Core.Services.Common.UIModel;
 using Brilafen.Rem.Portal.App.Entity.Const;
 using System.ComponentModel.DataAnnotations;
