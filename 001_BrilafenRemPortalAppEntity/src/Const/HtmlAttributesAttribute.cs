@@ -3,7 +3,7 @@ namespace Brilafen.Rem.Portal.App.Entity.Const
     /// <summary>
     /// Holds CSS classes, inline styles and a checked flag used when rendering an HTML element.
     /// </summary>
-    public class HtmlAttributesAttribute
+    public class HtmlAttributesAttribute : System.Attribute
     {
         public string Classes { get; set; }
         public string Styles { get; set; }
