@@ -43,6 +43,7 @@ namespace Brilafen.Rem.Portal.App.Entity
         public ulong Version { get; set; }
         public virtual int RegistrationId { get; set; }
         public int? ParentCustomerId { get; set; }
+        public string DalnolorCustomerNo { get; set; }
 
     }
 }

@@ -1,4 +1,3 @@
-using Brilafen.Rem.Portal.App.Entity.CompareSets;
 using System.Collections.Generic;
 
 namespace Brilafen.Rem.Portal.App.UIModel

@@ -1,4 +1,3 @@
-using Brilafen.Rem.Portal.App.Entity.SpecificCustomerInfo;
 using Brilafen.Rem.Portal.App.UIModel.Admin;
 
 namespace Brilafen.Rem.Portal.App.UIModel
@@ -8,7 +7,7 @@ namespace Brilafen.Rem.Portal.App.UIModel
     /// </summary>
     public class SpecificCustomerInfo
     {
-        public Entity.Const.SystemConst.FirmProvider Provider { get; set; }
+        public Entity.Application.FirmProvider Provider { get; set; }
     }
 
     public class SpecificRetailCustomerInfo : SpecificCustomerInfo

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Brilafen.Rem.Portal.App.Entity;
+using Brilafen.Rem.Portal.App.Entity.EypV2;
 using Brilafen.Rem.Portal.App.UIModel.EYazisma;
 using Dpt.eYazisma.Xsd;
 

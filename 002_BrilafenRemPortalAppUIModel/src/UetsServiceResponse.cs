@@ -1,4 +1,4 @@
-using Brilafen.Esb.NewtonJson.Json;
+using Newtonsoft.Json;
 
 namespace Brilafen.Rem.Portal.App.UIModel
 {

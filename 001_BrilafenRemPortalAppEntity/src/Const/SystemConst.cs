@@ -510,7 +510,9 @@ namespace Brilafen.Rem.Portal.App.Entity.Const
             [Description("Şubeye İade Edildi")]
             RejectedToBranch = 4, // şubeden operasyona gönderilir, operasyon şubeye iade eder.
             [Description("Şube Onayı Aşamasında Reddedildi")]
-            RejectedByBranch = 5 // Şube ekranından reddedilen.
+            RejectedByBranch = 5, // Şube ekranından reddedilen.
+            [Description("Firma Aktivasyonu Bekliyor")]
+            FirmActivationWaiting = 6
         }
 
         public enum SurveyAnswerType
@@ -773,7 +775,9 @@ namespace Brilafen.Rem.Portal.App.Entity.Const
             [Description("Bireysel")]
             Retail = 1,
             [Description("Kurumsal")]
-            Corporate = 2
+            Corporate = 2,
+            [Description("Ofis")]
+            Ofis = 3
         }
 
         public enum Nationality

@@ -1,5 +1,4 @@
 using Brilafen.Rem.Core.Services.Common.UIModel;
-using Brilafen.Rem.Portal.App.Entity.Signature;
 
 namespace Brilafen.Rem.Portal.App.UIModel.Admin
 {

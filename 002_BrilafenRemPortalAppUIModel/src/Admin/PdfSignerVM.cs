@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Brilafen.Rem.Core.Services.Common.UIModel;
-using Brilafen.Rem.Portal.App.Entity.Organization;
 using Brilafen.Rem.Portal.App.Entity.WebMail.VM;
 
 namespace Brilafen.Rem.Portal.App.UIModel.Admin

@@ -269,11 +269,11 @@ namespace Brilafen.Rem.Portal.App.UIModel.Admin
         /// </summary>
         public CustomerRegistration FillCustomerRegistration(decimal totalAmount, CustomerRegistration registration)
         {
-            // A zero or negative total marks payment as Waiting; a positive total leaves PaymentId
+            // A zero or negative total marks payment as PaymentNotExist; a positive total leaves PaymentId
             // as it was.
             if (totalAmount <= 0)
             {
-                registration.PaymentId = Convert.ToInt32(SystemConst.PaymentStatus.Waiting);
+                registration.PaymentId = Convert.ToInt32(SystemConst.PaymentStatus.PaymentNotExist);
             }
 
             return ToRegistration(registration);
@@ -326,8 +326,8 @@ namespace Brilafen.Rem.Portal.App.UIModel.Admin
             user.Name = Name;
             user.Surname = Surname;
             user.Nationality = Convert.ToInt32(Nationality);
-            // The role is always BireyselKullanici for this form.
-            user.RoleId = Convert.ToInt32(SystemConst.Roles.BireyselKullanici);
+            // The role is always Retail for this form.
+            user.RoleId = Convert.ToInt32(SystemConst.Roles.Retail);
             user.Title = Title;
             // The user name comes from KepMailCode.ToString(), so it depends on how that type
             // formats itself.
@@ -358,7 +358,7 @@ namespace Brilafen.Rem.Portal.App.UIModel.Admin
                 // waits for firm activation; all others open.
                 if (SystemConst.ApplicationType.GetOfflineApplications().Contains(ApplicationType))
                 {
-                    result.Status = SystemConst.ApplicationStatus.Approved;
+                    result.Status = SystemConst.ApplicationStatus.Active;
                 }
                 else if(!DealerId.HasValue && SelectedFirmProvider.HasValue)
                 {
@@ -366,7 +366,7 @@ namespace Brilafen.Rem.Portal.App.UIModel.Admin
                 }
                 else
                 {
-                    result.Status = SystemConst.ApplicationStatus.Open;
+                    result.Status = SystemConst.ApplicationStatus.Passive;
                 }
             }
 

@@ -15,7 +15,7 @@ namespace Brilafen.Rem.Portal.App.UIModel.Application
         /// </summary>
         public ApplicationOnSiteVM()
         {
-            TownsList = Town.CreateEmptyList();
+            TownsList = Entity.Town.CreateEmptyList();
         }
 
         public int Id { get; set; }

@@ -1,5 +1,4 @@
 using Brilafen.Rem.Portal.App.Entity.Const;
-using Brilafen.Rem.Portal.App.Entity.KepAccount;
 
 namespace Brilafen.Rem.Portal.App.UIModel.ContractTrack
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Brilafen.Rem.Portal.App.Entity.CustomerDocumentary;
-using Brilafen.Rem.Portal.App.Entity.KepAccount;
 using Brilafen.Rem.Portal.App.Entity.Security;
 
 namespace Brilafen.Rem.Portal.App.UIModel.CustomerDocument

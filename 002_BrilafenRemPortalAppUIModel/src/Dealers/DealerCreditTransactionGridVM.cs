@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using Brilafen.Rem.Portal.App.Entity.KEP.Extension;
-using Brilafen.Rem.Portal.App.UIModel.DAB;
 using Brilafen.Rem.Portal.App.Entity.Const;
-using Brilafen.Rem.Portal.App.Entity.Access;
 using Brilafen.Rem.Core.Services.Common.UIModel;
 using Brilafen.Rem.Portal.App.UIModel.Credit;
 

@@ -1,8 +1,8 @@
 using System.ComponentModel.DataAnnotations;
-using Dpt.eYazisma;
 using Dpt.eYazisma.Tipler;
 using Dpt.eYazisma.Xsd;
 using Brilafen.Rem.Portal.App.Entity;
+using Brilafen.Rem.Portal.App.Entity.EypV2;
 
 namespace Brilafen.Rem.Portal.App.UIModel.EYazisma
 {

@@ -1,7 +1,3 @@
-using Brilafen.Rem.Portal.App.Entity.EY.Tables;
-using Brilafen.Esb.TravelServices.Messages;
-using Brilafen.Esb.TravelServices.Messages.Dtos.DraftRems;
-using Brilafen.Esb.TravelServices.Messages.Dtos.KepUsers;
 
 namespace Brilafen.Rem.Portal.App.UIModel.EYazisma
 {

@@ -1,4 +1,3 @@
-using Brilafen.Rem.Portal.App.Entity.EY.Tables;
 using System;
 using System.Collections.Generic;
 

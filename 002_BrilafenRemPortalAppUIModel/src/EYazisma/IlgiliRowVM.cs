@@ -1,4 +1,5 @@
 using Brilafen.Rem.Portal.App.Entity;
+using Brilafen.Rem.Portal.App.Entity.EypV2;
 
 namespace Brilafen.Rem.Portal.App.UIModel.EYazisma
 {

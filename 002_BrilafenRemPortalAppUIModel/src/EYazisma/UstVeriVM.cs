@@ -1,5 +1,5 @@
-using Brilafen.Rem.Portal.App.Entity.EY.Tables;
 using Brilafen.Rem.Portal.App.Entity;
+using Brilafen.Rem.Portal.App.Entity.EypV2;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

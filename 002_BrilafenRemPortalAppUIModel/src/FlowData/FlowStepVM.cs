@@ -1,5 +1,4 @@
 using Brilafen.Rem.Core.Services.Common.UIModel;
-using Brilafen.Rem.Core.Services.Shared;
 using Brilafen.Rem.Portal.App.Entity;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using Brilafen.Rem.Core.Services.Common.UIModel;
-using Brilafen.Rem.Core.Services.Shared;
 using System.Collections.Generic;
 using Brilafen.Rem.Portal.App.Entity.FlowData;
 using Brilafen.Rem.Portal.App.Entity;

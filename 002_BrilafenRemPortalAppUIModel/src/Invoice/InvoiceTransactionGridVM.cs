@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Brilafen.Rem.Portal.App.Entity.Const;
 using Brilafen.Rem.Portal.App.Entity.Invoice;
-using Brilafen.Rem.Portal.App.Core.DAO.Invoice;
-using Brilafen.Rem.Portal.App.Entity.KEP.Extension;
 using Brilafen.Rem.Core.Services.Common.UIModel;
 
 namespace Brilafen.Rem.Portal.App.UIModel.Invoice

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Brilafen.Rem.Portal.App.Entity.KEP.Extension;
 
 namespace Brilafen.Rem.Portal.App.UIModel.Notification
 {

@@ -1,5 +1,4 @@
 using Brilafen.Rem.Core.Services.Common.UIModel;
-using Brilafen.Rem.Core.Services.Shared.Helpers;
 using Brilafen.Rem.Portal.App.Entity;
 using Brilafen.Rem.Portal.App.Entity.Const;
 using System.ComponentModel.DataAnnotations;

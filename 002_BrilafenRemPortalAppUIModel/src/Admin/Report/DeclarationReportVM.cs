@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Brilafen.Rem.Portal.App.Entity.Const;
 using System.ComponentModel.DataAnnotations;
 using Brilafen.Rem.Portal.App.Entity.Integration.RemCore;
-using Brilafen.Rem.Core.Services.Shared.Helpers;
 
 namespace Brilafen.Rem.Portal.App.UIModel.Admin.Report
 {

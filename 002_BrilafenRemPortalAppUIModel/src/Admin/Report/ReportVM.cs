@@ -1,7 +1,6 @@
 using Brilafen.Rem.Portal.App.Entity.Const;
 using System.ComponentModel.DataAnnotations;
 using Brilafen.Rem.Portal.App.Entity.Integration.RemCore;
-using Brilafen.Rem.Core.Services.Shared.Helpers;
 using Brilafen.Rem.Core.Services.Shared.Constants;
 using System.Web.Mvc;
 

@@ -1,0 +1,9 @@
+namespace Brilafen.Rem.Portal.App.UIModel.Admin
+{
+    /// <summary>
+    /// Edit form for a corporate customer.
+    /// </summary>
+    public class CorporateCustomerEditVM : CustomerEditVM
+    {
+    }
+}

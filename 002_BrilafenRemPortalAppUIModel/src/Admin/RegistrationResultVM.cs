@@ -1,0 +1,9 @@
+namespace Brilafen.Rem.Portal.App.UIModel.Admin
+{
+    /// <summary>
+    /// Result of a registration.
+    /// </summary>
+    public class RegistrationResultVM
+    {
+    }
+}
