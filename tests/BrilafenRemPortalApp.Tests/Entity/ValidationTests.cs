@@ -35,7 +35,7 @@ namespace BrilafenRemPortalApp.Tests.Entity
             public DateTime? BirthDate { get; set; } = DateTime.Today.AddYears(-30);
         }
 
-        private static List<string> Errors(object model)
+        internal static List<string> Errors(object model)
         {
             var results = new List<ValidationResult>();
             Validator.TryValidateObject(model, new ValidationContext(model), results, true);

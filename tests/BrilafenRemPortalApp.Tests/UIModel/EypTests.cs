@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
-using System.Linq;
 using Brilafen.Rem.Portal.App.Entity.EypV2;
 using Brilafen.Rem.Portal.App.UIModel;
 using Brilafen.Rem.Portal.App.UIModel.EYazisma;
 using Dpt.eYazisma.Xsd;
 using Xunit;
+using static BrilafenRemPortalApp.Tests.Entity.ValidationTests;
 
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
@@ -15,13 +14,6 @@ namespace BrilafenRemPortalApp.Tests.UIModel
     /// </summary>
     public class EypTests
     {
-        private static List<string> Errors(object model)
-        {
-            var results = new List<ValidationResult>();
-            Validator.TryValidateObject(model, new ValidationContext(model), results, true);
-            return results.Select(r => r.ErrorMessage).OrderBy(m => m, StringComparer.Ordinal).ToList();
-        }
-
         [Fact]
         public void InitializedPackageTakesMetadataAndAttachments()
         {
