@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Brilafen.Rem.Portal.App.Entity;
 using Brilafen.Rem.Portal.App.Entity.Const;
@@ -12,6 +11,7 @@ using Brilafen.Rem.Portal.App.UIModel.Application;
 using Brilafen.Rem.Portal.App.UIModel.CustomerDocument;
 using Brilafen.Rem.Portal.App.UIModel.PaymentModel.Vpos;
 using Xunit;
+using static BrilafenRemPortalApp.Tests.Entity.ValidationTests;
 
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
@@ -52,9 +52,7 @@ namespace BrilafenRemPortalApp.Tests.UIModel
 
             form.Date = null;
             Assert.Null(form.ToCustomerDocumentary().Date);
-            var errors = new List<ValidationResult>();
-            Assert.False(Validator.TryValidateObject(form, new ValidationContext(form), errors, true));
-            Assert.Equal("Lütfen Tarih Alanını Doldurunuz", Assert.Single(errors).ErrorMessage);
+            Assert.Equal(new[] { "Lütfen Tarih Alanını Doldurunuz" }, Errors(form));
         }
 
         [Fact]
@@ -87,11 +85,9 @@ namespace BrilafenRemPortalApp.Tests.UIModel
         public void RenewalNeedsAnAccountPicked()
         {
             var options = new ContractRenewalOptionsVM(new List<AccountAjaxVM>());
-            var errors = new List<ValidationResult>();
-            Assert.False(Validator.TryValidateObject(options, new ValidationContext(options), errors, true));
-            Assert.Equal("Lütfen Bir Hesap Seçiniz", Assert.Single(errors).ErrorMessage);
+            Assert.Equal(new[] { "Lütfen Bir Hesap Seçiniz" }, Errors(options));
             options.SelectedAccountId = 5;
-            Assert.True(Validator.TryValidateObject(options, new ValidationContext(options), errors, true));
+            Assert.Empty(Errors(options));
         }
 
         [Fact]
