@@ -71,7 +71,7 @@ namespace Brilafen.Rem.Portal.App.Entity
                 System.Text.StringBuilder sbReleaseNote = new System.Text.StringBuilder();
                 sbReleaseNote.Append("<html style=\"font-family: Arial; font-size: 13pt;\">");
                 sbReleaseNote.Append("<head><title>zalmezo-kep " + sTitle + "</title><meta charset=\"utf-8\"></head>");
-                sbReleaseNote.Append("<body><div><a href=\"https://www.zalmezo-kep.example/Portal\">zalmezo-kep</a> " + sTitle + "!<br/>");
+                sbReleaseNote.Append("<body><div><a href=\"https://www.zalmezo-kep.example/Portal\">zalmezo-kep</a> " + sTitle + "<br/>");
 
                 // VersionUpdates is appended unencoded, so any HTML in it goes straight into the
                 // page.

@@ -810,7 +810,7 @@ namespace Brilafen.Rem.Portal.App.Entity.Const
         public enum SortType
         {
             [Description("")]
-            NoSort = 1,
+            NoSort = 0,
             [Description("asc")]
             Ascending = 1,
             [Description("desc")]

@@ -10,7 +10,8 @@ namespace Brilafen.Rem.Portal.App.Entity.Validation
     {
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
-            // A null value throws here instead of returning a validation result.
+            if (value == null)
+                return ValidationResult.Success;
             DateTime comparedValue = DateTime.Parse(value.ToString());
             comparedValue = new DateTime(comparedValue.Year, comparedValue.Month, comparedValue.Day);
             if (comparedValue >= DateTime.Today.AddDays(1))

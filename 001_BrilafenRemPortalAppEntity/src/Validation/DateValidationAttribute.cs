@@ -12,7 +12,9 @@ namespace Brilafen.Rem.Portal.App.Entity.Validation
 
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
-            // A null or unparsable value throws; nothing here catches it.
+            // An empty value passes; an unparsable value throws, and nothing here catches it.
+            if (value == null)
+                return ValidationResult.Success;
             DateTime comparedValue = DateTime.Parse(value.ToString());
             DateTime todayValue = DateTime.Now;
             todayValue = new DateTime(todayValue.Year, todayValue.Month, todayValue.Day);

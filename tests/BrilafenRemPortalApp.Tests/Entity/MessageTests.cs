@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using Brilafen.Rem.Portal.App.Entity.Api;
+using Brilafen.Rem.Portal.App.Entity.Integration.RemCore;
 using Xunit;
 
 namespace BrilafenRemPortalApp.Tests.Entity
@@ -54,6 +55,15 @@ namespace BrilafenRemPortalApp.Tests.Entity
             Assert.Equal("m1", Assert.IsType<OutboxMailDetailApiRequest>(request).MessageName);
             var response = RoundTrip<ApiResponse>(new OutboxMailDetailApiResponse { Succeeded = true });
             Assert.True(Assert.IsType<OutboxMailDetailApiResponse>(response).Succeeded);
+        }
+
+        [Fact]
+        public void RemCoreStatusesTravelByName()
+        {
+            var response = RoundTrip(new RemDirectoryQueryResponse { StatusCode = RemDirectoryQueryResponseStatus.DURUM_COKLU_SONUC, RemAccountAddress = new[] { "a@kep.example", "b@kep.example" } });
+            Assert.Equal(RemDirectoryQueryResponseStatus.DURUM_COKLU_SONUC, response.StatusCode);
+            Assert.Equal(new[] { "a@kep.example", "b@kep.example" }, response.RemAccountAddress);
+            Assert.Equal(Enum.GetNames(typeof(ServiceUsageStatus)), Enum.GetValues(typeof(ServiceUsageStatus)).Cast<ServiceUsageStatus>().Select(s => RoundTrip(s).ToString()));
         }
 
         [Fact]

@@ -25,6 +25,7 @@ namespace BrilafenRemPortalApp.Tests.Entity
             Assert.Equal(new Dictionary<int, string> { { 1, "E-imza" }, { 2, "Mobil İmza" } }, GetEnumValueDescriptionDictionary<SignatureType>());
             Assert.Equal(GetEnumValueDescriptionDictionary<SignatureType>(), GetEnumValueDescriptionDictionary(typeof(SignatureType)));
             Assert.Equal(new Dictionary<string, string> { { "TokenSignature", "E-imza" }, { "MobileSignature", "Mobil İmza" } }, GetEnumKeyDescriptionDictionary<SignatureType>());
+            Assert.Equal(new Dictionary<string, string> { { "NoSort", "" }, { "Ascending", "asc" }, { "Descending", "desc" } }, GetEnumKeyDescriptionDictionary<SortType>());
             Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, GetEnumValueList<LogOnType>());
             Assert.Equal(new List<SignatureType> { SignatureType.TokenSignature, SignatureType.MobileSignature }, GetEnumMemberList<SignatureType>());
             Assert.Equal("Bireysel", GetDescription(Roles.Retail));

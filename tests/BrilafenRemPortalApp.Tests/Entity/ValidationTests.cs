@@ -85,10 +85,10 @@ namespace BrilafenRemPortalApp.Tests.Entity
         }
 
         [Fact]
-        public void DateAttributesThrowOnNullButBirthDateReportsIt()
+        public void EmptyDatesPassButBirthDateReportsIt()
         {
-            var attribute = new DateValidationAttribute { ValidationType = ValidationType.AfterToday };
-            Assert.Throws<NullReferenceException>(() => attribute.GetValidationResult(null, new ValidationContext(new object())));
+            var attributes = new ValidationAttribute[] { new DateValidationAttribute { ValidationType = ValidationType.AfterToday }, new AfterTodayAttribute() };
+            Assert.True(Validator.TryValidateValue(null, new ValidationContext(new object()), null, attributes));
             Assert.Equal(new[] { "Doğum tarihi geçersizdir" }, Errors(new RangeForm { Max = 1, BirthDate = null }));
         }
 
