@@ -5,7 +5,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.Entity
 {
     /// <summary>
-    /// E3 and E4: addresses and the free e-notification flag, from the MailDomain and
+    /// Addresses and the free e-notification flag, from the MailDomain and
     /// ENotificationSenders settings in App.config.
     /// </summary>
     public class AddressTests

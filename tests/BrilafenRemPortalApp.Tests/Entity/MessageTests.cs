@@ -10,7 +10,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.Entity
 {
     /// <summary>
-    /// E8: the service messages as WCF carries them, through DataContractSerializer.
+    /// The service messages as WCF carries them, through DataContractSerializer.
     /// </summary>
     public class MessageTests
     {

@@ -11,7 +11,7 @@ using Document = Brilafen.Rem.Portal.App.Entity.CustomerDocumentary.CustomerDocu
 namespace BrilafenRemPortalApp.Tests.Entity
 {
     /// <summary>
-    /// E5, E6 and E7: release notes, bulk customer documents and record copies.
+    /// Release notes, bulk customer documents and record copies.
     /// </summary>
     public class RecordTests
     {

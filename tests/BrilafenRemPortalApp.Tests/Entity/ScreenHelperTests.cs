@@ -13,7 +13,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.Entity
 {
     /// <summary>
-    /// E9: the small helpers that entities offer the portal's screens.
+    /// The small helpers that entities offer the portal's screens.
     /// </summary>
     public class ScreenHelperTests
     {

@@ -8,7 +8,7 @@ using static Brilafen.Rem.Portal.App.Entity.Const.SystemConst;
 namespace BrilafenRemPortalApp.Tests.Entity
 {
     /// <summary>
-    /// E2: enum metadata and constants that the portal's lists and labels are built from.
+    /// Enum metadata and constants that the portal's lists and labels are built from.
     /// </summary>
     public class SystemConstTests
     {

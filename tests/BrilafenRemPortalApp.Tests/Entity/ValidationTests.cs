@@ -11,7 +11,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.Entity
 {
     /// <summary>
-    /// E1: the validation attributes, applied through Validator as MVC model binding applies them.
+    /// The validation attributes, applied through Validator as MVC model binding applies them.
     /// </summary>
     public class ValidationTests
     {

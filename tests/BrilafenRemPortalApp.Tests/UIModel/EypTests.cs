@@ -10,7 +10,7 @@ using static BrilafenRemPortalApp.Tests.Entity.ValidationTests;
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
     /// <summary>
-    /// U9: the e-Yazışma package model and the forms it is filled from.
+    /// The e-Yazışma package model and the forms it is filled from.
     /// </summary>
     public class EypTests
     {

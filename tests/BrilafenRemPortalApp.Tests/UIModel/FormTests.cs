@@ -16,7 +16,7 @@ using static BrilafenRemPortalApp.Tests.Entity.ValidationTests;
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
     /// <summary>
-    /// U6, U7 and U10: card payment, customer document and display helpers of the forms.
+    /// Card payment, customer document and display helpers of the forms.
     /// </summary>
     public class FormTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
     /// <summary>
-    /// U1: the report period form.
+    /// The report period form.
     /// </summary>
     public class ReportDateTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
     /// <summary>
-    /// U3, U4 and U5: operation results and their log, the UETS reply and API client keys.
+    /// Operation results and their log, the UETS reply and API client keys.
     /// </summary>
     public class ResultTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
     /// <summary>
-    /// U2: the retail customer form turned into the records the portal stores.
+    /// The retail customer form turned into the records the portal stores.
     /// </summary>
     public class RetailCustomerTests
     {

@@ -8,7 +8,7 @@ using V2 = Brilafen.Rem.Portal.App.UIModel.RemIntegration.HacizXMLV2;
 namespace BrilafenRemPortalApp.Tests.UIModel
 {
     /// <summary>
-    /// U8: seizure documents of both versions read and written by XmlSerializer.
+    /// Seizure documents of both versions read and written by XmlSerializer.
     /// </summary>
     public class SeizureXmlTests
     {
