@@ -18,10 +18,10 @@ namespace Brilafen.Rem.Portal.App.Entity.Validation
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
             // Throws if no property with that name exists on the validated type.
-            System.Reflection.PropertyInfo cValue = validationContext.ObjectType.GetProperty(SecondValue);
+            System.Reflection.PropertyInfo otherProperty = validationContext.ObjectType.GetProperty(SecondValue);
             // Both sides are converted to int, so fractions are rounded and null becomes 0.
             int Max = Convert.ToInt32(value);
-            int Min = Convert.ToInt32(cValue.GetValue(validationContext.ObjectInstance, null));
+            int Min = Convert.ToInt32(otherProperty.GetValue(validationContext.ObjectInstance, null));
             if (!(Max > Min))              
             {
                 return new ValidationResult(ErrorMessage);

@@ -15,9 +15,9 @@ namespace Brilafen.Rem.Portal.App.Entity.Validation
 
         public override bool IsValid(object value)
         {
-            var status = (int?)value;
+            var number = (int?)value;
             // Values that are not int throw on the cast instead of failing validation.
-            return status == null || (int)value <= _maxValue;
+            return number == null || number <= _maxValue;
         }
     }
 }

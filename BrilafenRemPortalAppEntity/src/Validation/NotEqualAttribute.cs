@@ -18,9 +18,9 @@ namespace Brilafen.Rem.Portal.App.Entity.Validation
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
             // Throws if no property with that name exists on the validated type.
-            System.Reflection.PropertyInfo cValue = validationContext.ObjectType.GetProperty(SecondString);
-            object cIntValue = cValue.GetValue(validationContext.ObjectInstance, null);
-            if (Object.Equals(value, cIntValue))
+            System.Reflection.PropertyInfo otherProperty = validationContext.ObjectType.GetProperty(SecondString);
+            object otherValue = otherProperty.GetValue(validationContext.ObjectInstance, null);
+            if (Object.Equals(value, otherValue))
             {
                 return new ValidationResult(ErrorMessage);
             }

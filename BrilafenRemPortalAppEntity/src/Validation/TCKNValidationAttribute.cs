@@ -40,7 +40,7 @@ namespace Brilafen.Rem.Portal.App.Entity.Validation
                         for (int i = 9; i > 0; i--)
                         {
                             digit[i] = (int)(num % 10);
-                            num = Math.Floor(num / (double)10);
+                            num = Math.Floor(num / 10);
                         }
 
                         // Odd-position digits weigh 3 and even ones 1; c10 brings the total to a
